@@ -3,14 +3,13 @@
 using UnityEngine;
 new GameObject("level").AddComponent<easy>();
 var spot = new GameObject("spot").AddComponent<Parking>();
-var car = new GameObject("frontcollider");
-var collider = car.AddComponent<Collider>();
-var body = car.AddComponent<Rigidbody>();
-spot.front = true;
+var body = new Rigidbody();
+var collider = new GameObject("frontcollider") { body }.AddComponent<Collider>();
 foreach (var speed in args)
 {
     body.velocity.magnitude = float.Parse(speed);
     spot.OnTriggerStay(collider);
 }
+spot.OnTriggerStay(new GameObject("rearcollider") { body }.AddComponent<Collider>());
 spot.OnTriggerExit(collider);
 MonoBehaviour.print("front " + spot.front);

@@ -35,7 +35,9 @@ public class Parking : MonoBehaviour
 
     public void OnTriggerStay(Collider Other)
     {
-        if (Other.transform.root.GetComponent<Rigidbody>() != null)
+        front |= Other.name == "frontcollider";
+        back |= Other.name == "rearcollider";
+        if (front && back && Other.transform.root.GetComponent<Rigidbody>() != null)
         {
             // Runs each physics step a collider stays inside; below 1.5 units per second counts as
             // parked.

@@ -1,13 +1,12 @@
-// Stand-in for the Unity engine.
+// Unity stand-in.
 namespace UnityEngine;
 
 public class GameObject(string name) : System.Collections.Generic.List<Component>
 {
-    public string name = name;
     public T GetComponent<T>() => (T)(object)Find(c => c is T);
     public T AddComponent<T>() where T : Component, new()
     {
-        var c = new T { gameObject = this };
+        var c = new T { gameObject = this, name = name };
         Add(c);
         typeof(T).GetMethod("Start", (System.Reflection.BindingFlags)52)?.Invoke(c, []);
         return c;
@@ -17,12 +16,12 @@ public class GameObject(string name) : System.Collections.Generic.List<Component
 public class Component
 {
     public GameObject gameObject;
-    public string name => gameObject.name;
-    public Transform transform => new() { gameObject = gameObject };
+    public string name;
+    public Component transform => this;
+    public Component root => this;
     public T GetComponent<T>() => gameObject.GetComponent<T>();
 }
 
-public class Transform : Component { public Transform root => this; }
 public class MonoBehaviour : Component { public static void print(object message) => System.Console.WriteLine(message); }
 public class Collider : Component;
 public class Rigidbody : Component { public Vector3 velocity; }
