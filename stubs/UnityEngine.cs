@@ -1,14 +1,15 @@
 // Unity stand-in.
+using System.Reflection;
 namespace UnityEngine;
 
-public class GameObject(string name) : System.Collections.Generic.List<Component>
+public class GameObject(string name) : List<Component>
 {
     public T GetComponent<T>() => (T)(object)Find(c => c is T);
     public T AddComponent<T>() where T : Component, new()
     {
         var c = new T { gameObject = this, name = name };
         Add(c);
-        typeof(T).GetMethod("Start", (System.Reflection.BindingFlags)52)?.Invoke(c, []);
+        typeof(T).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(c, []);
         return c;
     }
 }
@@ -22,7 +23,7 @@ public class Component
     public T GetComponent<T>() => gameObject.GetComponent<T>();
 }
 
-public class MonoBehaviour : Component { public static void print(object message) => System.Console.WriteLine(message); }
+public class MonoBehaviour : Component { public static void print(object message) => Console.WriteLine(message); }
 public class Collider : Component;
 public class Rigidbody : Component { public Vector3 velocity; }
 public struct Vector3 { public float magnitude; }
